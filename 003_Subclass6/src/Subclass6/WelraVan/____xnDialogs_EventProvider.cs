@@ -1,0 +1,401 @@
+namespace WelraVan {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+    using WelraVan;
+
+    internal sealed partial class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
+    {
+        private ArrayList m_aEventSinkHelpers;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private void Init()
+        {
+            IConnectionPoint tmpConnectionPoint = null;
+            Guid tmpIID = new Guid(new byte[] {
+                         0x17, 0x6B, 0xD0, 0xEE, 0x41, 0x99, 0x13, 0x40, 0x9D, 0xD3,
+                         0x33, 0x69, 0xEF, 0xFE, 0x8B, 0x6E});
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_WMCommand(__xnDialogs_WMCommandEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_WMCommandDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_WMCommand(__xnDialogs_WMCommandEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_WMCommandDelegate != null)
+                     {
+                        if (helper.m_WMCommandDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_InitDialog(__xnDialogs_InitDialogEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_InitDialogDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_InitDialog(__xnDialogs_InitDialogEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_InitDialogDelegate != null)
+                     {
+                        if (helper.m_InitDialogDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_FileChange(__xnDialogs_FileChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_FileChangeDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_FileChange(__xnDialogs_FileChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_FileChangeDelegate != null)
+                     {
+                        if (helper.m_FileChangeDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_FolderChange(__xnDialogs_FolderChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_FolderChangeDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_FolderChange(__xnDialogs_FolderChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_FolderChangeDelegate != null)
+                     {
+                        if (helper.m_FolderChangeDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_DialogOK(__xnDialogs_DialogOKEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DialogOKDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_DialogOK(__xnDialogs_DialogOKEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_DialogOKDelegate != null)
+                     {
+                        if (helper.m_DialogOKDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_TypeChange(__xnDialogs_TypeChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_TypeChangeDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_TypeChange(__xnDialogs_TypeChangeEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_TypeChangeDelegate != null)
+                     {
+                        if (helper.m_TypeChangeDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public void add_DialogClose(__xnDialogs_DialogCloseEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_DialogCloseDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_DialogClose(__xnDialogs_DialogCloseEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnDialogs_SinkHelper helper = (__xnDialogs_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_DialogCloseDelegate != null)
+                     {
+                        if (helper.m_DialogCloseDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public __xnDialogs_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace WelraVan {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+    using WelraVan;
+
+    internal sealed partial class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
+    {
+        private ArrayList m_aEventSinkHelpers;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        private void Init()
+        {
+            IConnectionPoint tmpConnectionPoint = null;
+            Guid tmpIID = new Guid(new byte[] {
+                         0xAF, 0xAF, 0x2A, 0xC7, 0xD4, 0x14, 0x50, 0x4C, 0xBB, 0x5E,
+                         0xED, 0x5D, 0xF2, 0xBB, 0x54, 0xD3});
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_OnTimer(__xnTimer_OnTimerEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    Init();
+
+                __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnTimerDelegate = handler;
+
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        public void remove_OnTimer(__xnTimer_OnTimerEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                    return;
+
+                int i = 0;
+                int count = m_aEventSinkHelpers.Count;
+
+                for (; i < count; i++)
+                {
+                     __xnTimer_SinkHelper helper = (__xnTimer_SinkHelper)m_aEventSinkHelpers[i];
+
+                     if (helper.m_OnTimerDelegate != null)
+                     {
+                        if (helper.m_OnTimerDelegate.Equals(handler))
+                        {
+                            m_aEventSinkHelpers.RemoveAt(i);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    
+                            if (count == 1) 
+                            {
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                            }
+                            break;
+                         }
+                    }
+                }
+            }
+        }
+
+        public __xnTimer_EventProvider(object container)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer) container;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}
