@@ -101,6 +101,29 @@ namespace ConceptComTimeSurvey
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		public void Finalize()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__cptTimeSurveyQty_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
+	}
+
+	[ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+	public interface __cptTimeSurveyQty_Event
+	{
+		event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
 	}
 
 	[ComImport]
@@ -279,6 +302,38 @@ namespace ConceptComTimeSurvey
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809359)]
 		void ResetSurveyID();
+	}
+
+	[ComImport]
+	[Guid("C6E04041-DA9B-4CD9-9519-ADC0E787B94F")]
+	public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+	{
+	}
+
+	[ComImport]
+	[Guid("7C23A4FD-A8C9-4883-9451-685EDFE4272E")]
+	public interface cptTimeSurveyObj : _cptTimeSurveyObj
+	{
+	}
+
+	[ComImport]
+	[Guid("7F997D9E-56D8-492B-B4F3-CDA0BDBF48F7")]
+	public interface cptTimeSurveyDets : _cptTimeSurveyDets
+	{
+	}
+
+	public enum xn_eTimeSurveyProductionSheets
+	{
+	}
+
+	public enum xn_eWriteAndCheckRollBacks
+	{
+		eRollBackOnError
+	}
+
+	public enum xn_eTimeSurveyModes
+	{
+		eSurveyModeProduction
 	}
 
 	[ComImport]

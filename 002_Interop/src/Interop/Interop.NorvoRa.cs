@@ -141,11 +141,52 @@ namespace NorvoRa
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(containerObject));
         }
         
+        event __xnErrors_OnErrorEventHandler __xnErrors_Event.OnError
+        {
+            add
+            {
+                this.add_OnError(value);
+            }
+            remove
+            {
+                this.remove_OnError(value);
+            }
+        }
+        
         public void Dispose()
         {
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+        
+        public void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    for (int index = 0; (index < this.m_aEventSinkHelpers.Count); index = (index + 1))
+                    {
+                        __xnErrors_SinkHelper helper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__xnErrors), typeof(__xnErrors_EventProvider))]
+    public interface __xnErrors_Event
+    {
+        event __xnErrors_OnErrorEventHandler OnError;
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -194,6 +235,13 @@ namespace NorvoRa
         [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Finalize();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("CE87FC87-9DC3-4190-9FA8-81895D42E4A3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(xnErrorsClass))]
+    public interface xnErrors : _xnErrors, __xnErrors_Event
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -505,6 +553,8 @@ namespace NorvoRa
         [System.Runtime.InteropServices.DispIdAttribute(1610809362)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void ClearError();
+        
+        public virtual extern event __xnErrors_OnErrorEventHandler OnError;
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809372)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]

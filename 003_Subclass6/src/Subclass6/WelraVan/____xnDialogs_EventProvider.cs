@@ -392,10 +392,68 @@ namespace WelraVan {
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand
+        {
+            add { add_WMCommand(value); }
+            remove { remove_WMCommand(value); }
+        }
+
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog
+        {
+            add { add_InitDialog(value); }
+            remove { remove_InitDialog(value); }
+        }
+
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange
+        {
+            add { add_FileChange(value); }
+            remove { remove_FileChange(value); }
+        }
+
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange
+        {
+            add { add_FolderChange(value); }
+            remove { remove_FolderChange(value); }
+        }
+
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK
+        {
+            add { add_DialogOK(value); }
+            remove { remove_DialogOK(value); }
+        }
+
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange
+        {
+            add { add_TypeChange(value); }
+            remove { remove_TypeChange(value); }
+        }
+
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose
+        {
+            add { add_DialogClose(value); }
+            remove { remove_DialogClose(value); }
+        }
+
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+
+                foreach (__xnDialogs_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 }

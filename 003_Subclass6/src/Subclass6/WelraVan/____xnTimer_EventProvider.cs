@@ -80,10 +80,32 @@ namespace WelraVan {
             m_ConnectionPointContainer = (IConnectionPointContainer) container;
         }
 
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer
+        {
+            add { add_OnTimer(value); }
+            remove { remove_OnTimer(value); }
+        }
+
         public void Dispose()
         {
             Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+
+                foreach (__xnTimer_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
     }
 }
