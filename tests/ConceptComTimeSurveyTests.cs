@@ -55,7 +55,7 @@ public class ConceptComTimeSurveyTests
     public void RemovingTheLastHandler_UnadvisesItsSink()
     {
         events.ChangeRilRight += firstHandler;
-        Assert.Throws<PlatformNotSupportedException>(() => events.ChangeRilRight -= firstHandler);
+        events.ChangeRilRight -= firstHandler;
         Raise();
         Assert.Equal(0, first);
         Assert.Equal(0, source.Advised<__cptTimeSurveyQty>());
@@ -66,7 +66,7 @@ public class ConceptComTimeSurveyTests
     {
         events.ChangeRilRight += firstHandler;
         events.ChangeRilRight += secondHandler;
-        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)events).Dispose());
+        ((IDisposable)events).Dispose();
         Assert.Equal(0, source.Advised<__cptTimeSurveyQty>());
     }
 }

@@ -56,7 +56,7 @@ public class NorvoRaTests
     public void RemovingTheLastHandler_UnadvisesItsSink()
     {
         events.OnError += firstHandler;
-        Assert.Throws<PlatformNotSupportedException>(() => events.OnError -= firstHandler);
+        events.OnError -= firstHandler;
         Raise();
         Assert.Equal(0, first);
         Assert.Equal(0, source.Advised<__xnErrors>());
@@ -67,7 +67,7 @@ public class NorvoRaTests
     {
         events.OnError += firstHandler;
         events.OnError += secondHandler;
-        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)events).Dispose());
+        ((IDisposable)events).Dispose();
         Assert.Equal(0, source.Advised<__xnErrors>());
     }
 }

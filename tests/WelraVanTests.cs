@@ -93,7 +93,7 @@ public class WelraVanTests
     public void RemovingTheLastHandler_UnadvisesItsSink()
     {
         events.DialogClose += firstHandler;
-        Assert.Throws<PlatformNotSupportedException>(() => events.DialogClose -= firstHandler);
+        events.DialogClose -= firstHandler;
         Raise();
         Assert.Equal(0, first);
         Assert.Equal(0, dialog.Advised<__xnDialogs>());
@@ -107,8 +107,8 @@ public class WelraVanTests
         var timer = new ComEventSource();
         var timerEvents = timer.Events<__xnTimer_Event>();
         timerEvents.OnTimer += () => { };
-        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)events).Dispose());
-        Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)timerEvents).Dispose());
+        ((IDisposable)events).Dispose();
+        ((IDisposable)timerEvents).Dispose();
         Assert.Equal((0, 0), (dialog.Advised<__xnDialogs>(), timer.Advised<__xnTimer>()));
     }
 }

@@ -79,7 +79,10 @@ namespace ConceptComTimeSurvey
 								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
-									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint))
+									{
+										System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+									}
 									m_ConnectionPoint = null;
 									m_aEventSinkHelpers = null;
 								}
@@ -112,7 +115,10 @@ namespace ConceptComTimeSurvey
 					{
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint))
+					{
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
 					m_ConnectionPoint = null;
 					m_aEventSinkHelpers = null;
 				}

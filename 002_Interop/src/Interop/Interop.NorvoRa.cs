@@ -116,7 +116,10 @@ namespace NorvoRa
                                 {
                                     break;
                                 }
-                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                if (Marshal.IsComObject(this.m_ConnectionPoint))
+                                {
+                                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                }
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
                                 break;
@@ -171,7 +174,10 @@ namespace NorvoRa
                         __xnErrors_SinkHelper helper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    if (Marshal.IsComObject(this.m_ConnectionPoint))
+                    {
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
                     this.m_ConnectionPoint = null;
                     this.m_aEventSinkHelpers = null;
                 }

@@ -64,7 +64,8 @@ namespace WelraVan {
                     
                             if (count == 1) 
                             {
-                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                if (Marshal.IsComObject(m_ConnectionPoint))
+                                    Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -102,7 +103,8 @@ namespace WelraVan {
                 foreach (__xnTimer_SinkHelper helper in m_aEventSinkHelpers)
                     m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
-                Marshal.ReleaseComObject(m_ConnectionPoint);
+                if (Marshal.IsComObject(m_ConnectionPoint))
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;
             }
