@@ -39,7 +39,7 @@ namespace ConceptComTimeSurvey
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-			Guid riid = new Guid(new byte[] { 217, 104, 55, 199, 48, 15, 29, 66, 172, 48, 205, 242, 168, 161, 120, 140 });
+			Guid riid = typeof(__cptTimeSurveyQty).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -135,7 +135,7 @@ namespace ConceptComTimeSurvey
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("C73768D9-0F30-421D-AC30-CDF2A8A1788C")]
-	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible)]
+	[TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 	public interface __cptTimeSurveyQty
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -277,7 +277,7 @@ namespace ConceptComTimeSurvey
 	public interface _cptTimeSurveyErrs : System.Collections.IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
 		new System.Collections.IEnumerator GetEnumerator();

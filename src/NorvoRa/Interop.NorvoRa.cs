@@ -59,7 +59,7 @@ namespace NorvoRa
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            System.Guid tmpGUID = new System.Guid(new byte[] { 231, 112, 80, 198, 121, 136, 76, 73, 176, 227, 29, 81, 219, 57, 97, 148 });
+            System.Guid tmpGUID = typeof(__xnErrors).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -196,7 +196,7 @@ namespace NorvoRa
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4240)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("C65070E7-8879-494C-B0E3-1D51DB396194")]
     public interface __xnErrors
@@ -209,7 +209,7 @@ namespace NorvoRa
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("CE87FC87-9DC3-4190-9FA8-81895D42E4A3")]
     public interface _xnErrors
     {
@@ -251,7 +251,7 @@ namespace NorvoRa
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("BC623D0E-C08D-41B2-9067-8463919AA62B")]
     public interface xnErrors___v0
     {

@@ -15,9 +15,7 @@ namespace WelraVan {
         private void Init()
         {
             IConnectionPoint tmpConnectionPoint = null;
-            Guid tmpIID = new Guid(new byte[] {
-                         0x17, 0x6B, 0xD0, 0xEE, 0x41, 0x99, 0x13, 0x40, 0x9D, 0xD3,
-                         0x33, 0x69, 0xEF, 0xFE, 0x8B, 0x6E});
+            Guid tmpIID = typeof(__xnDialogs).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();

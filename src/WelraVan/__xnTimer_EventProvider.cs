@@ -15,9 +15,7 @@ namespace WelraVan {
         private void Init()
         {
             IConnectionPoint tmpConnectionPoint = null;
-            Guid tmpIID = new Guid(new byte[] {
-                         0xAF, 0xAF, 0x2A, 0xC7, 0xD4, 0x14, 0x50, 0x4C, 0xBB, 0x5E,
-                         0xED, 0x5D, 0xF2, 0xBB, 0x54, 0xD3});
+            Guid tmpIID = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
