@@ -38,10 +38,8 @@ namespace ConceptComTimeSurvey
 
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
 			Guid riid = typeof(__cptTimeSurveyQty).GUID;
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -56,9 +54,7 @@ namespace ConceptComTimeSurvey
 						Init();
 					}
 					var sinkHelper = new __cptTimeSurveyQty_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-					sinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 					sinkHelper.m_ChangeRilRightDelegate = value;
 					m_aEventSinkHelpers.Add(sinkHelper);
 				}

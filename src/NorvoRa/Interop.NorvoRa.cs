@@ -58,10 +58,8 @@ namespace NorvoRa
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid tmpGUID = typeof(__xnErrors).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -78,9 +76,7 @@ namespace NorvoRa
                     this.Init();
                 }
                 __xnErrors_SinkHelper helper = new __xnErrors_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }

@@ -14,10 +14,8 @@ namespace WelraVan {
 
         private void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
             Guid tmpIID = typeof(__xnDialogs).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -29,10 +27,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_WMCommandDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -82,10 +78,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_InitDialogDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -135,10 +129,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FileChangeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -188,10 +180,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_FolderChangeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -241,10 +231,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_DialogOKDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -294,10 +282,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_TypeChangeDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
@@ -347,10 +333,8 @@ namespace WelraVan {
                     Init();
 
                 __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_DialogCloseDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);

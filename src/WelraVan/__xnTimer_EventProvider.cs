@@ -14,10 +14,8 @@ namespace WelraVan {
 
         private void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
             Guid tmpIID = typeof(__xnTimer).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = tmpConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -29,10 +27,8 @@ namespace WelraVan {
                     Init();
 
                 __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 
-                sinkHelper.m_dwCookie = cookie;
                 sinkHelper.m_OnTimerDelegate = handler;
 
                 m_aEventSinkHelpers.Add(sinkHelper);
