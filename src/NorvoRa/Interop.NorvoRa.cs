@@ -26,11 +26,11 @@ namespace NorvoRa
         /// </summary>
         public int m_dwCookie;
         
-        public void OnError(int a, string b, string c, string d, int e, int f)
+        public void OnError(int ErrNumber, string ErrDescription, string ErrSource, string ErrHelpFile, int ErrHelpContext, int LastDllError)
         {
             if ((this.m_OnErrorDelegate != null))
             {
-                this.m_OnErrorDelegate(a, b, c, d, e, f);
+                this.m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
             }
         }
         
@@ -58,8 +58,8 @@ namespace NorvoRa
 
         private void Init()
         {
-            System.Guid tmpGUID = typeof(__xnErrors).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out this.m_ConnectionPoint);
+            System.Guid riid = typeof(__xnErrors).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -14,8 +14,8 @@ namespace WelraVan {
 
         private void Init()
         {
-            Guid tmpIID = typeof(__xnDialogs).GUID;
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
+            Guid riid = typeof(__xnDialogs).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -23,10 +23,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void WMCommand(int a, ref int b, ref int c)
+        public void WMCommand(int hDlg, ref int wParam, ref int lParam)
         {
             if (m_WMCommandDelegate != null)
-                m_WMCommandDelegate(a, ref b, ref c);
+                m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
         }
 
         /// <summary>
@@ -40,10 +40,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void InitDialog(int a)
+        public void InitDialog(int hDlg)
         {
             if (m_InitDialogDelegate != null)
-                m_InitDialogDelegate(a);
+                m_InitDialogDelegate(hDlg);
         }
 
         /// <summary>
@@ -57,10 +57,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void FileChange(int a)
+        public void FileChange(int hDlg)
         {
             if (m_FileChangeDelegate != null)
-                m_FileChangeDelegate(a);
+                m_FileChangeDelegate(hDlg);
         }
 
         /// <summary>
@@ -74,10 +74,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void FolderChange(int a)
+        public void FolderChange(int hDlg)
         {
             if (m_FolderChangeDelegate != null)
-                m_FolderChangeDelegate(a);
+                m_FolderChangeDelegate(hDlg);
         }
 
         /// <summary>
@@ -91,10 +91,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void DialogOK(ref bool a)
+        public void DialogOK(ref bool bCancel)
         {
             if (m_DialogOKDelegate != null)
-                m_DialogOKDelegate(ref a);
+                m_DialogOKDelegate(ref bCancel);
         }
 
         /// <summary>
@@ -108,10 +108,10 @@ namespace WelraVan {
         /// <remarks>
         /// Sink helper just forwards event to user-specified function
         /// </remarks>
-        public void TypeChange(int a)
+        public void TypeChange(int hDlg)
         {
             if (m_TypeChangeDelegate != null)
-                m_TypeChangeDelegate(a);
+                m_TypeChangeDelegate(hDlg);
         }
 
         /// <summary>
