@@ -28,7 +28,7 @@ namespace NorvoRa
         
         public void OnError(int ErrNumber, string ErrDescription, string ErrSource, string ErrHelpFile, int ErrHelpContext, int LastDllError)
         {
-            if ((this.m_OnErrorDelegate != null))
+            if (this.m_OnErrorDelegate != null)
             {
                 this.m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
             }
@@ -71,7 +71,7 @@ namespace NorvoRa
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
@@ -94,21 +94,21 @@ namespace NorvoRa
             System.Threading.Monitor.Enter(this);
             try
             {
-                if (((this.m_aEventSinkHelpers != null)))
+                if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    if ((0 < count))
+                    if (0 < count)
                     {
                         do
                         {
-                            __xnErrors_SinkHelper helper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
-                            if (((helper.m_OnErrorDelegate != null) 
-                                        && helper.m_OnErrorDelegate.Equals(handler)))
+                            __xnErrors_SinkHelper helper = (__xnErrors_SinkHelper)this.m_aEventSinkHelpers[index];
+                            if (helper.m_OnErrorDelegate != null
+                                        && helper.m_OnErrorDelegate.Equals(handler))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if ((1 < count))
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -120,9 +120,9 @@ namespace NorvoRa
                                 this.m_aEventSinkHelpers = null;
                                 break;
                             }
-                            index = (index + 1);
+                            index = index + 1;
                         }
-                        while ((index < count));
+                        while (index < count);
                     }
                 }
             }
@@ -137,7 +137,7 @@ namespace NorvoRa
         /// </summary>
         public __xnErrors_EventProvider(object containerObject)
         {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(containerObject));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)containerObject;
         }
         
         event __xnErrors_OnErrorEventHandler __xnErrors_Event.OnError
@@ -163,11 +163,11 @@ namespace NorvoRa
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((this.m_ConnectionPoint != null))
+                if (this.m_ConnectionPoint != null)
                 {
-                    for (int index = 0; (index < this.m_aEventSinkHelpers.Count); index = (index + 1))
+                    for (int index = 0; index < this.m_aEventSinkHelpers.Count; index = index + 1)
                     {
-                        __xnErrors_SinkHelper helper = ((__xnErrors_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        __xnErrors_SinkHelper helper = (__xnErrors_SinkHelper)this.m_aEventSinkHelpers[index];
                         this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     if (Marshal.IsComObject(this.m_ConnectionPoint))

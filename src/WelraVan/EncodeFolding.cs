@@ -1,7 +1,6 @@
 namespace WelraVan {
     using System;
     using System.Runtime.InteropServices;
-    using WelraVan;
 
     [Guid("B09A1FC5-80C0-4EDC-AD28-FE10E128E689")]
     public enum EncodeFolding

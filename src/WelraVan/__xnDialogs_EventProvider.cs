@@ -3,7 +3,6 @@ namespace WelraVan {
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
-    using WelraVan;
 
     internal sealed partial class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
     {

@@ -1,7 +1,6 @@
 namespace WelraVan {
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using WelraVan;
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]

@@ -3,7 +3,6 @@ namespace WelraVan {
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
-    using WelraVan;
 
     internal sealed partial class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
     {
